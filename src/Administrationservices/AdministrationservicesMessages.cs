@@ -46,7 +46,7 @@ namespace Administrationservices
         {
             // Index into the schema file's message list, so it depends on the order in which
             // messages are declared there.
-            get { return AdministrationservicesReflection.Descriptor.MessageTypes[20]; }
+            get { return AdministrationservicesReflection.Descriptor.MessageTypes[0]; }
         }
 
         [DebuggerNonUserCode, GeneratedCode("protoc", null)]
@@ -297,7 +297,7 @@ namespace Administrationservices
         [DebuggerNonUserCode, GeneratedCode("protoc", null)]
         public static MessageDescriptor Descriptor
         {
-            get { return AdministrationservicesReflection.Descriptor.MessageTypes[21]; }
+            get { return AdministrationservicesReflection.Descriptor.MessageTypes[1]; }
         }
 
         [DebuggerNonUserCode, GeneratedCode("protoc", null)]
@@ -500,7 +500,7 @@ namespace Administrationservices
         [DebuggerNonUserCode, GeneratedCode("protoc", null)]
         public static MessageDescriptor Descriptor
         {
-            get { return AdministrationservicesReflection.Descriptor.MessageTypes[22]; }
+            get { return AdministrationservicesReflection.Descriptor.MessageTypes[2]; }
         }
 
         [DebuggerNonUserCode, GeneratedCode("protoc", null)]
