@@ -1,0 +1,64 @@
+// Stand-in for the servers that this project's clients call, which are not part of this code.
+// It serves only the calls those clients make, from the JSON data file named on its command line.
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text.Json;
+using CloudServiceDAO;
+using Google.Protobuf;
+using Grpc.Core;
+using Microsoft.AspNetCore.Server.Kestrel.Core;
+
+var data = JsonDocument.Parse(File.ReadAllText(args[0])).RootElement;
+List<T> Records<T>(string name) where T : IMessage<T>, new() =>
+    data.TryGetProperty(name, out var list)
+        ? list.EnumerateArray().Select(record => JsonParser.Default.Parse<T>(record.GetRawText())).ToList()
+        : new List<T>();
+
+var builder = WebApplication.CreateBuilder();
+builder.Services.AddGrpc();
+builder.Services.AddSingleton(new Records(Records<containerimage>("containerimage")));
+var certificate = ServerCertificate();
+builder.WebHost.ConfigureKestrel(kestrel =>
+{
+    kestrel.ListenLocalhost(8443, listen =>
+    {
+        listen.Protocols = HttpProtocols.Http2;
+        listen.UseHttps(certificate);
+    });
+});
+var app = builder.Build();
+app.MapGrpcService<DaoStandIn>();
+app.Run();
+
+// A throwaway CA, written to ca.pem in the working directory, and a certificate for localhost signed by it.
+static X509Certificate2 ServerCertificate()
+{
+    var now = DateTimeOffset.UtcNow;
+    using var caKey = ECDsa.Create(ECCurve.NamedCurves.nistP256);
+    var caRequest = new CertificateRequest("CN=Stand-in CA", caKey, HashAlgorithmName.SHA256);
+    caRequest.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
+    caRequest.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.KeyCertSign, true));
+    using var ca = caRequest.CreateSelfSigned(now.AddMinutes(-5), now.AddDays(1));
+    File.WriteAllText("ca.pem", ca.ExportCertificatePem());
+
+    var key = ECDsa.Create(ECCurve.NamedCurves.nistP256);
+    var request = new CertificateRequest("CN=localhost", key, HashAlgorithmName.SHA256);
+    var names = new SubjectAlternativeNameBuilder();
+    names.AddDnsName("localhost");
+    request.CertificateExtensions.Add(names.Build());
+    request.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid("1.3.6.1.5.5.7.3.1") }, false));
+    using var signed = request.Create(ca, now.AddMinutes(-5), now.AddDays(1), RandomNumberGenerator.GetBytes(8));
+    return signed.CopyWithPrivateKey(key);
+}
+
+record Records(List<containerimage> Images);
+
+class DaoStandIn(Records records) : servicioDAOService.servicioDAOServiceBase
+{
+    public override Task<all_containerimage> getContainerImage(GetContainerImageRequest request, ServerCallContext context)
+    {
+        var reply = new all_containerimage();
+        reply.Response.AddRange(records.Images.Where(image => image.ServicesId == request.Idservice));
+        return Task.FromResult(reply);
+    }
+}
