@@ -1,5 +1,6 @@
 // Stand-in for the servers that this project's clients call, which are not part of this code.
 // It serves only the calls those clients make, from the JSON data file named on its command line.
+using System.Net;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.Json;
@@ -16,7 +17,7 @@ List<T> Records<T>(string name) where T : IMessage<T>, new() =>
 
 var builder = WebApplication.CreateBuilder();
 builder.Services.AddGrpc();
-builder.Services.AddSingleton(new Records(Records<containerimage>("containerimage")));
+builder.Services.AddSingleton(new Records(Records<containerimage>("containerimage"), Records<servicestodeploy>("servicestodeploy")));
 var certificate = ServerCertificate();
 builder.WebHost.ConfigureKestrel(kestrel =>
 {
@@ -25,6 +26,7 @@ builder.WebHost.ConfigureKestrel(kestrel =>
         listen.Protocols = HttpProtocols.Http2;
         listen.UseHttps(certificate);
     });
+    kestrel.Listen(IPAddress.Loopback, 6001, listen => listen.Protocols = HttpProtocols.Http2);
 });
 var app = builder.Build();
 app.MapGrpcService<DaoStandIn>();
@@ -51,7 +53,7 @@ static X509Certificate2 ServerCertificate()
     return signed.CopyWithPrivateKey(key);
 }
 
-record Records(List<containerimage> Images);
+record Records(List<containerimage> Images, List<servicestodeploy> ServicesToDeploy);
 
 class DaoStandIn(Records records) : servicioDAOService.servicioDAOServiceBase
 {
@@ -59,6 +61,13 @@ class DaoStandIn(Records records) : servicioDAOService.servicioDAOServiceBase
     {
         var reply = new all_containerimage();
         reply.Response.AddRange(records.Images.Where(image => image.ServicesId == request.Idservice));
+        return Task.FromResult(reply);
+    }
+
+    public override Task<allServicesToDeploy> getServicesToDeploy(GetServicesToDeployRequest request, ServerCallContext context)
+    {
+        var reply = new allServicesToDeploy();
+        reply.Services.AddRange(records.ServicesToDeploy.Where(service => request.Status == "" || service.Status == request.Status));
         return Task.FromResult(reply);
     }
 }

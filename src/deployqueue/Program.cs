@@ -16,16 +16,16 @@ namespace Client
             // Plain HTTP to a loopback port; this setup only works against a service running on
             // the same host.
             var channel = GrpcChannel.ForAddress("http://127.0.0.1:6001");
-            var client = new DaoService.DaoServiceClient(channel);
+            var client = new servicioDAOService.servicioDAOServiceClient(channel);
 
             BuscarServicosParaDeployar(client);
         }
 
-        private static void BuscarServicosParaDeployar(DaoService.DaoServiceClient client)
+        private static void BuscarServicosParaDeployar(servicioDAOService.servicioDAOServiceClient client)
         {
             // Blocking unary call: the full list arrives in one response before any prompt is
             // shown, so the list does not change while the operator works through it.
-            var recebimento = client.ReceberTodosServicos(new Dao());
+            var recebimento = client.getServicesToDeploy(new GetServicesToDeployRequest());
             foreach (var s in recebimento.Services)
             {
                 // ToString gives the diagnostic JSON form, in which default-valued fields are
