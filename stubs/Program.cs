@@ -17,7 +17,8 @@ List<T> Records<T>(string name) where T : IMessage<T>, new() =>
 
 var builder = WebApplication.CreateBuilder();
 builder.Services.AddGrpc();
-builder.Services.AddSingleton(new Records(Records<containerimage>("containerimage"), Records<servicestodeploy>("servicestodeploy")));
+builder.Services.AddSingleton(new Records(Records<containerimage>("containerimage"), Records<servicestodeploy>("servicestodeploy"),
+    Records<fieldvdc>("fieldvdc")));
 var certificate = ServerCertificate();
 builder.WebHost.ConfigureKestrel(kestrel =>
 {
@@ -27,9 +28,11 @@ builder.WebHost.ConfigureKestrel(kestrel =>
         listen.UseHttps(certificate);
     });
     kestrel.Listen(IPAddress.Loopback, 6001, listen => listen.Protocols = HttpProtocols.Http2);
+    kestrel.ListenLocalhost(50402, listen => listen.Protocols = HttpProtocols.Http2);
 });
 var app = builder.Build();
 app.MapGrpcService<DaoStandIn>();
+app.MapGrpcService<AdministrationStandIn>();
 app.Run();
 
 // A throwaway CA, written to ca.pem in the working directory, and a certificate for localhost signed by it.
@@ -53,7 +56,7 @@ static X509Certificate2 ServerCertificate()
     return signed.CopyWithPrivateKey(key);
 }
 
-record Records(List<containerimage> Images, List<servicestodeploy> ServicesToDeploy);
+record Records(List<containerimage> Images, List<servicestodeploy> ServicesToDeploy, List<fieldvdc> Vdcs);
 
 class DaoStandIn(Records records) : servicioDAOService.servicioDAOServiceBase
 {
@@ -69,5 +72,44 @@ class DaoStandIn(Records records) : servicioDAOService.servicioDAOServiceBase
         var reply = new allServicesToDeploy();
         reply.Services.AddRange(records.ServicesToDeploy.Where(service => request.Status == "" || service.Status == request.Status));
         return Task.FromResult(reply);
+    }
+}
+
+class AdministrationStandIn(Records records) : Administrationservices.Administration.AdministrationBase
+{
+    public override Task<allfieldsvdc> getfieldsvdc(Administrationservices.getfieldsvdcRequest request, ServerCallContext context)
+    {
+        var reply = new allfieldsvdc();
+        lock (records.Vdcs)
+        {
+            reply.Fieldvdc.AddRange(records.Vdcs
+                .Where(vdc => (request.VdcId == 0 || vdc.Id == request.VdcId)
+                    && (request.OrgId == 0 || vdc.OrgId == request.OrgId)
+                    && (request.UrnId == "" || vdc.UrnId == request.UrnId))
+                .Select(vdc => vdc.Clone()));
+        }
+        return Task.FromResult(reply);
+    }
+
+    public override Task<setfieldsvdcResponse> setfieldsvdc(Administrationservices.setfieldsvdcRequest request, ServerCallContext context)
+    {
+        string answer;
+        lock (records.Vdcs)
+        {
+            var vdc = records.Vdcs.FirstOrDefault(vdc => vdc.Id == request.VdcId);
+            if (vdc == null)
+            {
+                answer = $"no vdc has id {request.VdcId}";
+            }
+            else
+            {
+                vdc.Name = request.Name;
+                vdc.UrnId = request.UrnId;
+                vdc.SubscriptionId = request.SubscriptionId.ToString();
+                vdc.OrgId = request.OrgId;
+                answer = $"vdc {request.VdcId} updated";
+            }
+        }
+        return Task.FromResult(new setfieldsvdcResponse { Response = new cloudServiceDAO { Response = answer } });
     }
 }
