@@ -10,15 +10,15 @@ using Grpc.Core;
 using Microsoft.AspNetCore.Server.Kestrel.Core;
 
 var data = JsonDocument.Parse(File.ReadAllText(args[0])).RootElement;
-List<T> Records<T>(string name) where T : IMessage<T>, new() =>
+List<T> Load<T>(string name) where T : IMessage<T>, new() =>
     data.TryGetProperty(name, out var list)
         ? list.EnumerateArray().Select(record => JsonParser.Default.Parse<T>(record.GetRawText())).ToList()
         : new List<T>();
 
 var builder = WebApplication.CreateBuilder();
 builder.Services.AddGrpc();
-builder.Services.AddSingleton(new Records(Records<containerimage>("containerimage"), Records<servicestodeploy>("servicestodeploy"),
-    Records<fieldvdc>("fieldvdc")));
+builder.Services.AddSingleton(new Records(Load<containerimage>("containerimage"), Load<servicestodeploy>("servicestodeploy"),
+    Load<fieldvdc>("fieldvdc")));
 var certificate = ServerCertificate();
 builder.WebHost.ConfigureKestrel(kestrel =>
 {
