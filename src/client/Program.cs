@@ -67,8 +67,7 @@ namespace client
                 // This is the blocking form of the call, so Main waits here for the reply or for
                 // an RpcException.
                 var response =  client.getContainerImage(new GetContainerImageRequest { Idservice = 1 });
-                IMessage protobufMessage = response;
-                PrintProtobufMessage(protobufMessage);
+                PrintProtobufMessage(response);
 
             }
             catch (Grpc.Core.RpcException ex)
