@@ -1,11 +1,6 @@
 using Grpc.Net.Client;
 using CloudServiceDAO;
-using Google.Protobuf;
 using System;
-using Grpc.Net.Client.Configuration;
-using System.Security.Cryptography;
-using System.Reflection.Metadata;
-using System.Reflection.Emit;
 
 namespace Client
 {
